@@ -596,6 +596,86 @@ namespace BrilaNix {
                 global::System.Threading.Monitor.Exit(this);
             }
         }
+        event __Zoom_KeyDownEventHandler __Zoom_Event.KeyDown {
+            add {
+                add_KeyDown(value);
+            }
+            remove {
+                remove_KeyDown(value);
+            }
+        }
+        event __Zoom_KeyPressEventHandler __Zoom_Event.KeyPress {
+            add {
+                add_KeyPress(value);
+            }
+            remove {
+                remove_KeyPress(value);
+            }
+        }
+        event __Zoom_KeyUpEventHandler __Zoom_Event.KeyUp {
+            add {
+                add_KeyUp(value);
+            }
+            remove {
+                remove_KeyUp(value);
+            }
+        }
+        event __Zoom_MouseDownEventHandler __Zoom_Event.MouseDown {
+            add {
+                add_MouseDown(value);
+            }
+            remove {
+                remove_MouseDown(value);
+            }
+        }
+        event __Zoom_MouseMoveEventHandler __Zoom_Event.MouseMove {
+            add {
+                add_MouseMove(value);
+            }
+            remove {
+                remove_MouseMove(value);
+            }
+        }
+        event __Zoom_MouseUpEventHandler __Zoom_Event.MouseUp {
+            add {
+                add_MouseUp(value);
+            }
+            remove {
+                remove_MouseUp(value);
+            }
+        }
+        event __Zoom_ClickEventHandler __Zoom_Event.Click {
+            add {
+                add_Click(value);
+            }
+            remove {
+                remove_Click(value);
+            }
+        }
+        event __Zoom_DblClickEventHandler __Zoom_Event.DblClick {
+            add {
+                add_DblClick(value);
+            }
+            remove {
+                remove_DblClick(value);
+            }
+        }
+        event __Zoom_MarkerChangeXEventHandler __Zoom_Event.MarkerChangeX {
+            add {
+                add_MarkerChangeX(value);
+            }
+            remove {
+                remove_MarkerChangeX(value);
+            }
+        }
+        event __Zoom_MarkerChangeYEventHandler __Zoom_Event.MarkerChangeY {
+            add {
+                add_MarkerChangeY(value);
+            }
+            remove {
+                remove_MarkerChangeY(value);
+            }
+        }
         /// <summary>
         /// The object passed in must implement IConnectionPointContainer, or the cast throws.
         /// Nothing is advised here. The first add_ call does that.
@@ -624,6 +704,155 @@ namespace BrilaNix {
     [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ComImport()]
     public class ZoomClass: _Zoom, Zoom, __Zoom_Event {
+        [global::System.Runtime.InteropServices.DispId(0)]
+        public virtual   extern  short Factor {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030000)]
+        public virtual   extern  ezmArrowColors ArrowColor {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030001)]
+        public virtual   extern  bool ShowMarkers {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030002)]
+        public virtual   extern  ezmShowBars ShowBars {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030003)]
+        public virtual   extern  bool HasGrid {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030004)]
+        public virtual   extern  bool Locked {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030005)]
+        public virtual   extern  bool FollowMouse {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030006)]
+        public virtual   extern  short Step {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030007)]
+        public virtual   extern  int CurrentY {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030008)]
+        public virtual   extern  int CurrentX {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030009)]
+        public virtual   extern  uint ClrDivs {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000a)]
+        public virtual   extern  uint ClrMarkersT {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000b)]
+        public virtual   extern  uint ClrMarkersL {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000c)]
+        public virtual   extern  uint ClrGridB {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000d)]
+        public virtual   extern  uint ClrGridA {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000e)]
+        public virtual   extern  bool Enabled {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000f)]
+        public virtual   extern  ezmBorderStyle BorderStyle {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030010)]
+        public virtual   extern  int DistanceY {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030011)]
+        public virtual   extern  int DistanceX {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030012)]
+        public virtual   extern  int SizeY {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030013)]
+        public virtual   extern  int SizeX {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        public virtual   extern  event __Zoom_KeyDownEventHandler KeyDown;
+        public virtual   extern  event __Zoom_KeyPressEventHandler KeyPress;
+        public virtual   extern  event __Zoom_KeyUpEventHandler KeyUp;
+        public virtual   extern  event __Zoom_MouseDownEventHandler MouseDown;
+        public virtual   extern  event __Zoom_MouseMoveEventHandler MouseMove;
+        public virtual   extern  event __Zoom_MouseUpEventHandler MouseUp;
+        public virtual   extern  event __Zoom_ClickEventHandler Click;
+        public virtual   extern  event __Zoom_DblClickEventHandler DblClick;
+        public virtual   extern  event __Zoom_MarkerChangeXEventHandler MarkerChangeX;
+        public virtual   extern  event __Zoom_MarkerChangeYEventHandler MarkerChangeY;
         /// <summary>
         /// The dispatch id ties this method to the control's Redraw member. If it changes, the call
         /// goes to a different member or fails.
@@ -653,6 +882,145 @@ namespace BrilaNix {
     [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)((((global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual) | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _Zoom {
+        [global::System.Runtime.InteropServices.DispId(0)]
+        short Factor {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030000)]
+        ezmArrowColors ArrowColor {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030001)]
+        bool ShowMarkers {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030002)]
+        ezmShowBars ShowBars {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030003)]
+        bool HasGrid {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030004)]
+        bool Locked {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030005)]
+        bool FollowMouse {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030006)]
+        short Step {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030007)]
+        int CurrentY {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030008)]
+        int CurrentX {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030009)]
+        uint ClrDivs {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000a)]
+        uint ClrMarkersT {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000b)]
+        uint ClrMarkersL {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000c)]
+        uint ClrGridB {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000d)]
+        uint ClrGridA {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000e)]
+        bool Enabled {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x6803000f)]
+        ezmBorderStyle BorderStyle {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030010)]
+        int DistanceY {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030011)]
+        int DistanceX {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030012)]
+        int SizeY {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [global::System.Runtime.InteropServices.DispId(0x68030013)]
+        int SizeX {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         [global::System.Runtime.InteropServices.DispId(1610809385)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Redraw();
@@ -662,6 +1030,14 @@ namespace BrilaNix {
         [global::System.Runtime.InteropServices.DispId(-552)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ShowAboutBox();
+    }
+    /// <summary>
+    /// The control's coclass interface: _Zoom and its events, created as ZoomClass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("962D4EA0-A152-48ED-B23B-5985F3CD48C1")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(ZoomClass))]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface Zoom: _Zoom, __Zoom_Event {
     }
     /// <summary>
     /// Event interface that the control calls. Its GUID is the one Init uses to find the connection
@@ -711,6 +1087,24 @@ namespace BrilaNix {
         void MarkerChangeY([global::System.Runtime.InteropServices.In()]int Distance);
     }
     /// <summary>
+    /// The control's events as .NET events. The ComEventInterface attribute names the provider
+    /// that implements them on a control by advising one sink helper per added handler.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(__Zoom), typeof(__Zoom_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface __Zoom_Event {
+        event __Zoom_KeyDownEventHandler KeyDown;
+        event __Zoom_KeyPressEventHandler KeyPress;
+        event __Zoom_KeyUpEventHandler KeyUp;
+        event __Zoom_MouseDownEventHandler MouseDown;
+        event __Zoom_MouseMoveEventHandler MouseMove;
+        event __Zoom_MouseUpEventHandler MouseUp;
+        event __Zoom_ClickEventHandler Click;
+        event __Zoom_DblClickEventHandler DblClick;
+        event __Zoom_MarkerChangeXEventHandler MarkerChangeX;
+        event __Zoom_MarkerChangeYEventHandler MarkerChangeY;
+    }
+    /// <summary>
     /// Handler delegates are hidden from COM. They are only used on the .NET side by the helper and
     /// the provider.
     /// </summary>
@@ -724,8 +1118,6 @@ namespace BrilaNix {
     public delegate void __Zoom_MouseDownEventHandler([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Button, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float x, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float y);
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void __Zoom_MouseMoveEventHandler([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Button, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float x, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float y);
-    [global::System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void __Zoom_MouseUpEventHandler([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Button, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float x, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float y);
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void __Zoom_ClickEventHandler();
     [global::System.Runtime.InteropServices.ComVisible(false)]
