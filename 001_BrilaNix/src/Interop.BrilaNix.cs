@@ -683,6 +683,30 @@ namespace BrilaNix {
         public __Zoom_EventProvider(object punk) {
             m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(punk));
         }
+        ~__Zoom_EventProvider() {
+            global::System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null)  {
+                        // Every helper still listed is unadvised by its own cookie before the
+                        // connection point is released. Exceptions are swallowed, because this
+                        // also runs on the finalizer thread.
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int index = 0;
+                            index < eventSinkCount; index++) {
+                            global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
+                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                        }
+                        global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (global::System.Exception) {
+                }
+            }
+            finally {
+                global::System.Threading.Monitor.Exit(this);
+            }
+        }
         public void Dispose() {
             // The type's non-public Finalize method is looked up and invoked through reflection,
             // so the cleanup it holds runs now rather than at collection. SuppressFinalize then
