@@ -2,6 +2,7 @@ namespace BrilaNix.Tests
 {
     using System.Windows.Forms;
     using AxBrilaNix;
+    using Stubs;
     using Xunit;
 
     public class AxZoomTests
@@ -15,6 +16,49 @@ namespace BrilaNix.Tests
             Assert.Equal("Invoke:MarkerMove", Assert.Throws<AxHost.InvalidActiveXStateException>(() => zoom.MarkerMove(ezmMarkers.zmmTopA, ezmMarkerPos.zmpIncrease)).ToString());
             // The host's own verb reaches AxZoom.ShowAboutBox through the delegate the constructor sets.
             Assert.Equal("Invoke:ShowAboutBox", Assert.Throws<AxHost.InvalidActiveXStateException>(() => ((AxHost)zoom).ShowAboutBox()).ToString());
+            // A created control that is not a _Zoom leaves AxZoom unattached.
+            Host.Attach(zoom, new object());
+            Assert.Equal("PropertyGet:SizeX", Assert.Throws<AxHost.InvalidActiveXStateException>(() => zoom.SizeX).ToString());
+        }
+
+        [Fact]
+        public void AnAttachedAxZoomForwardsToTheControlAndRaisesItsEvents()
+        {
+            AxZoom zoom = new AxZoom();
+            ZoomControl control = new ZoomControl(320, 240);
+            Host.Attach(zoom, control);
+            int cookie;
+            control.Advise(new AxZoomEventMulticaster(zoom), out cookie);
+            string distances = "";
+            zoom.MarkerChangeX += (s, e) => distances += "X" + e.distance + " ";
+            zoom.MarkerChangeY += (s, e) => distances += "Y" + e.distance;
+
+            zoom.Factor = 4;
+            zoom.Step = 5;
+            zoom.CurrentX = 6;
+            zoom.CurrentY = 7;
+            zoom.ArrowColor = ezmArrowColors.zmcBlue;
+            zoom.ShowBars = ezmShowBars.zmsTop;
+            zoom.BorderStyle = ezmBorderStyle.zmbFixedSingle;
+            zoom.ShowMarkers = true;
+            zoom.HasGrid = false;
+            zoom.Locked = true;
+            zoom.FollowMouse = false;
+            zoom.CtlEnabled = true;
+            Assert.Equal(new object[] { (short)4, (short)5, 6, 7, ezmArrowColors.zmcBlue, ezmShowBars.zmsTop, ezmBorderStyle.zmbFixedSingle },
+                new object[] { control.Factor, control.Step, control.CurrentX, control.CurrentY, control.ArrowColor, control.ShowBars, control.BorderStyle });
+            Assert.Equal(new[] { true, false, true, false, true }, new[] { control.ShowMarkers, control.HasGrid, control.Locked, control.FollowMouse, control.Enabled });
+            Assert.Equal(new object[] { (short)4, (short)5, 6, 7, ezmArrowColors.zmcBlue, ezmShowBars.zmsTop, ezmBorderStyle.zmbFixedSingle },
+                new object[] { zoom.Factor, zoom.Step, zoom.CurrentX, zoom.CurrentY, zoom.ArrowColor, zoom.ShowBars, zoom.BorderStyle });
+            Assert.Equal(new[] { true, false, true, false, true }, new[] { zoom.ShowMarkers, zoom.HasGrid, zoom.Locked, zoom.FollowMouse, zoom.CtlEnabled });
+
+            zoom.MarkerMove(ezmMarkers.zmmTopB, ezmMarkerPos.zmpIncrease);
+            zoom.MarkerMove(ezmMarkers.zmmTopB, ezmMarkerPos.zmpIncrease);
+            zoom.MarkerMove(ezmMarkers.zmmLeftA, ezmMarkerPos.zmpDecrease);
+            zoom.Redraw();
+            ((AxHost)zoom).ShowAboutBox();
+            Assert.Equal("X5 X10 Y5", distances);
+            Assert.Equal(new[] { 10, 5, 320, 240, 1, 1 }, new[] { zoom.DistanceX, zoom.DistanceY, zoom.SizeX, zoom.SizeY, control.RedrawCalls, control.AboutBoxCalls });
         }
 
         [Fact]
