@@ -48,8 +48,8 @@ namespace Stubs
         public uint ClrGridA { get; set; }
         public bool Enabled { get; set; }
         public ezmBorderStyle BorderStyle { get; set; }
-        public int SizeY { get; private set; }
-        public int SizeX { get; private set; }
+        public int SizeY { get; }
+        public int SizeX { get; }
 
         public int DistanceY
         {
