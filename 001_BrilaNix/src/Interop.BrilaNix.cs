@@ -117,7 +117,7 @@ namespace BrilaNix {
         global::System.Collections.ArrayList m_aEventSinkHelpers;
         global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Sets up the connection point lazily. It runs on the first add_ call and again after the
+        /// Sets up the connection point lazily, on the first add_ call and on the next one after the
         /// last helper is removed. The GUID must equal the one on the __Zoom interface, because
         /// FindConnectionPoint looks the connection point up by that id. Init also creates a new,
         /// empty helper list, so it must only run when no helpers are advised.
