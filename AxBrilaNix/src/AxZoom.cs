@@ -457,7 +457,7 @@ namespace AxBrilaNix
                 // The control stores colours as unsigned OLE colours, so they are converted in
                 // both directions. Round trips go through OLE colour semantics, and Color alpha is
                 // not kept.
-                return AxHost.GetColorFromOleColor((uint) this.ocx.ClrDivs);
+                return AxHost.GetColorFromOleColor(this.ocx.ClrDivs);
             }
             set
             {
@@ -465,7 +465,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrDivs", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ClrDivs = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.ClrDivs = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -657,7 +657,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrGridA", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor((uint) this.ocx.ClrGridA);
+                return AxHost.GetColorFromOleColor(this.ocx.ClrGridA);
             }
             set
             {
@@ -665,7 +665,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrGridA", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ClrGridA = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.ClrGridA = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -678,7 +678,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrGridB", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor((uint) this.ocx.ClrGridB);
+                return AxHost.GetColorFromOleColor(this.ocx.ClrGridB);
             }
             set
             {
@@ -686,7 +686,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrGridB", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ClrGridB = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.ClrGridB = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -699,7 +699,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrMarkersL", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor((uint) this.ocx.ClrMarkersL);
+                return AxHost.GetColorFromOleColor(this.ocx.ClrMarkersL);
             }
             set
             {
@@ -707,7 +707,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrMarkersL", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ClrMarkersL = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.ClrMarkersL = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -720,7 +720,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrMarkersT", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor((uint) this.ocx.ClrMarkersT);
+                return AxHost.GetColorFromOleColor(this.ocx.ClrMarkersT);
             }
             set
             {
@@ -728,7 +728,7 @@ namespace AxBrilaNix
                 {
                     throw new AxHost.InvalidActiveXStateException("ClrMarkersT", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ClrMarkersT = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.ClrMarkersT = AxHost.GetOleColorFromColor(value);
             }
         }
 

@@ -903,7 +903,7 @@ namespace BrilaNix {
     /// </summary>
     [global::System.Reflection.DefaultMember("Factor")]
     [global::System.Runtime.InteropServices.Guid("962D4EA0-A152-48ED-B23B-5985F3CD48C1")]
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)((((global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual) | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _Zoom {
         [global::System.Runtime.InteropServices.DispId(0)]
@@ -1070,44 +1070,44 @@ namespace BrilaNix {
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("DC6B3A86-3958-4BC0-B2D0-7C4BDA854376")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(((global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface __Zoom {
         /// <summary>
         /// PreserveSig means the event is raised without HRESULT translation on the sink side.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(1)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void KeyDown([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short KeyCode, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift);
         [global::System.Runtime.InteropServices.DispId(2)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void KeyPress([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short KeyAscii);
         [global::System.Runtime.InteropServices.DispId(3)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void KeyUp([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short KeyCode, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift);
         [global::System.Runtime.InteropServices.DispId(4)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MouseDown([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Button, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float x, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float y);
         [global::System.Runtime.InteropServices.DispId(5)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MouseMove([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Button, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float x, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float y);
         [global::System.Runtime.InteropServices.DispId(6)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MouseUp([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Button, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref short Shift, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float x, [global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.Out()]ref float y);
         [global::System.Runtime.InteropServices.DispId(7)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Click();
         [global::System.Runtime.InteropServices.DispId(8)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DblClick();
         /// <summary>
         /// Distance is reported as a plain int.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(9)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MarkerChangeX([global::System.Runtime.InteropServices.In()]int Distance);
         [global::System.Runtime.InteropServices.DispId(10)]
-        [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MarkerChangeY([global::System.Runtime.InteropServices.In()]int Distance);
     }
     /// <summary>

@@ -31,7 +31,7 @@ namespace ZoomHost
             // AxHost's part, as its ConnectionPointCookie does: advise AxZoom's sink on the control.
             Guid events = typeof(__Zoom).GUID;
             IConnectionPoint connectionPoint;
-            ((IConnectionPointContainer)control).FindConnectionPoint(ref events, out connectionPoint);
+            control.FindConnectionPoint(ref events, out connectionPoint);
             int cookie;
             connectionPoint.Advise(new AxZoomEventMulticaster(zoom), out cookie);
             // The runtime's part: create the provider that __Zoom_Event's attribute names.
