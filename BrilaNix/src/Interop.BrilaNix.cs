@@ -123,13 +123,11 @@ namespace BrilaNix {
         /// empty helper list, so it must only run when no helpers are advised.
         /// </summary>
         void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             global::System.Guid eventsGuid = new global::System.Guid("DC6B3A86-3958-4BC0-B2D0-7C4BDA854376");
             // If the control has no connection point for this interface, the call fails here. Then
             // neither the connection point nor the list is set, and the add_ call that started
             // Init does not register anything.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         public void add_KeyDown(__Zoom_KeyDownEventHandler handler) {
@@ -143,12 +141,9 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the helper is stored in the list. If Advise throws, the list
-                // is left unchanged and no cookie is orphaned. The cookie is only known after this
-                // call, so the field is filled in afterwards.
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                // is left unchanged and no cookie is orphaned.
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 // Each subscription gets its own helper with exactly one delegate field set. The
                 // control raises every event on every helper, and the null checks in the helper
                 // drop the events that this subscription did not ask for.
@@ -207,9 +202,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_KeyPressDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -251,9 +244,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_KeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -295,9 +286,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_MouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -339,9 +328,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -383,9 +370,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_MouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -427,9 +412,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_ClickDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -471,9 +454,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -515,9 +496,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_MarkerChangeXDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
@@ -559,9 +538,7 @@ namespace BrilaNix {
                     Init();
                 }
                 global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = new __Zoom_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_MarkerChangeYDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
                 return;
