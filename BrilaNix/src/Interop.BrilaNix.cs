@@ -166,7 +166,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_KeyDownDelegate!= null) && (eventSinkHelper.m_KeyDownDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_KeyDownDelegate!= null) && (eventSinkHelper.m_KeyDownDelegate.Equals(handler)))  {
                             // Only the first helper whose KeyDown delegate equals the handler is
                             // removed. If the same handler was added twice, it has two helpers and
                             // needs two removals. A handler that was never added matches nothing,
@@ -219,7 +219,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_KeyPressDelegate!= null) && (eventSinkHelper.m_KeyPressDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_KeyPressDelegate!= null) && (eventSinkHelper.m_KeyPressDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -261,7 +261,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_KeyUpDelegate!= null) && (eventSinkHelper.m_KeyUpDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_KeyUpDelegate!= null) && (eventSinkHelper.m_KeyUpDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -303,7 +303,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_MouseDownDelegate!= null) && (eventSinkHelper.m_MouseDownDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_MouseDownDelegate!= null) && (eventSinkHelper.m_MouseDownDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -345,7 +345,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_MouseMoveDelegate!= null) && (eventSinkHelper.m_MouseMoveDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_MouseMoveDelegate!= null) && (eventSinkHelper.m_MouseMoveDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -387,7 +387,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_MouseUpDelegate!= null) && (eventSinkHelper.m_MouseUpDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_MouseUpDelegate!= null) && (eventSinkHelper.m_MouseUpDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -429,7 +429,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_ClickDelegate != null) && (eventSinkHelper.m_ClickDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_ClickDelegate != null) && (eventSinkHelper.m_ClickDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -471,7 +471,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_DblClickDelegate!= null) && (eventSinkHelper.m_DblClickDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_DblClickDelegate!= null) && (eventSinkHelper.m_DblClickDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -513,7 +513,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_MarkerChangeXDelegate!= null) && (eventSinkHelper.m_MarkerChangeXDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_MarkerChangeXDelegate!= null) && (eventSinkHelper.m_MarkerChangeXDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
@@ -555,7 +555,7 @@ namespace BrilaNix {
                     for (int index = 0;
                         index < eventSinkCount; index++) {
                         global::BrilaNix.__Zoom_SinkHelper eventSinkHelper = ((global::BrilaNix.__Zoom_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((eventSinkHelper.m_MarkerChangeYDelegate != null) && (eventSinkHelper.m_MarkerChangeYDelegate.Equals(handler) == true))  {
+                        if ((eventSinkHelper.m_MarkerChangeYDelegate != null) && (eventSinkHelper.m_MarkerChangeYDelegate.Equals(handler)))  {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if (eventSinkCount <= 1)  {
