@@ -88,28 +88,24 @@ namespace AxBrilaNix
         public virtual void Click()
         {
             // Click carries no data and nothing flows back to the control.
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnClickEvent(this.parent, e);
+            this.parent.RaiseOnClickEvent(this.parent, new EventArgs());
         }
 
         public virtual void DblClick()
         {
-            EventArgs e = new EventArgs();
-            this.parent.RaiseOnDblClick(this.parent, e);
+            this.parent.RaiseOnDblClick(this.parent, new EventArgs());
         }
 
         public virtual void MarkerChangeX(int distance)
         {
             // The distance goes only one way; the event object is not read back after the handlers
             // run.
-            __Zoom_MarkerChangeXEvent e = new __Zoom_MarkerChangeXEvent(distance);
-            this.parent.RaiseOnMarkerChangeX(this.parent, e);
+            this.parent.RaiseOnMarkerChangeX(this.parent, new __Zoom_MarkerChangeXEvent(distance));
         }
 
         public virtual void MarkerChangeY(int distance)
         {
-            __Zoom_MarkerChangeYEvent e = new __Zoom_MarkerChangeYEvent(distance);
-            this.parent.RaiseOnMarkerChangeY(this.parent, e);
+            this.parent.RaiseOnMarkerChangeY(this.parent, new __Zoom_MarkerChangeYEvent(distance));
         }
     }
 
